@@ -105,13 +105,13 @@ namespace WELRAVIO
 
 		/// <summary>
 		/// Setting a NumericUpDown to the value it already holds raises no ValueChanged. So the
-		/// first tone list must be filled here, or DisplayUpdate for a slot using group 1 would
-		/// find no items.
+		/// group 1 lists must be filled here, or DisplayUpdate for a slot using group 1 would
+		/// find no items, or another group's tones.
 		/// </summary>
 		private void LoadCombos()
 		{
 			this.cbm_tone1.Items.AddRange(this.Group_1);
-			this.cbm_tone2.Items.AddRange(this.Group_2);
+			this.cbm_tone2.Items.AddRange(this.Group_1);
 		}
 
 		/// <summary>
