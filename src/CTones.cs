@@ -16,7 +16,7 @@ namespace WELRAVIO
             InitializeComponent();
             
             // Both lists must be filled before SetCombos. Setting SelectedIndex on an empty box
-            // throws, and that would cut SetCombos short.
+            // throws, and that would leave the box unselected.
             if (cmbT1_1T.Items.Count == 0)
             {
                 LoadComboFreq();
@@ -46,91 +46,106 @@ namespace WELRAVIO
         {
             // A new nvram instance is made here, and every value is read through its properties.
             nvram nv = new nvram();
-            // The catch is empty, so the first value that fails ends the loop quietly. Every box
-            // after it keeps no selection, and nothing tells the user.
+            // A box whose value fails keeps no selection, and nothing tells the user; the boxes
+            // after it are still selected.
             try
             {
 
                 // Each stored value is a list position, not a pitch or a delay. For example, a
                 // stored "14" selects "440" in the pitch list. Convert.ToInt16 takes text such as
                 // "14". An index beyond the list throws, and so does text that is not a number.
-                cmbT1_1T.SelectedIndex = Convert.ToInt16(nv.CT_1_Frequency_1);
+                SelectStored(cmbT1_1T, nv.CT_1_Frequency_1);
                 // The digit in a box name is its column on the form, not the stored field's
                 // number. Per tone the columns run pitch, delay, between-delay, pitch, delay,
                 // between-delay, pitch, delay. So cmbT1_3D holds CT_1_Delay_2 and cmbT1_5D holds
                 // CT_1_Delay_3.
-                cmbT1_1D.SelectedIndex = Convert.ToInt16(nv.CT_1_Delay_1);
-                cmbT1_2D.SelectedIndex = Convert.ToInt16(nv.CT_1_InBetween_Delay_1);
-                cmbT1_2T.SelectedIndex = Convert.ToInt16(nv.CT_1_Frequency_2);
-                cmbT1_3D.SelectedIndex = Convert.ToInt16(nv.CT_1_Delay_2);
-                cmbT1_4D.SelectedIndex = Convert.ToInt16(nv.CT_1_InBetween_Delay_2);
-                cmbT1_3T.SelectedIndex = Convert.ToInt16(nv.CT_1_Frequency_3);
-                cmbT1_5D.SelectedIndex = Convert.ToInt16(nv.CT_1_Delay_3);
+                SelectStored(cmbT1_1D, nv.CT_1_Delay_1);
+                SelectStored(cmbT1_2D, nv.CT_1_InBetween_Delay_1);
+                SelectStored(cmbT1_2T, nv.CT_1_Frequency_2);
+                SelectStored(cmbT1_3D, nv.CT_1_Delay_2);
+                SelectStored(cmbT1_4D, nv.CT_1_InBetween_Delay_2);
+                SelectStored(cmbT1_3T, nv.CT_1_Frequency_3);
+                SelectStored(cmbT1_5D, nv.CT_1_Delay_3);
 
-                cmbT2_1T.SelectedIndex = Convert.ToInt16(nv.CT_2_Frequency_1);
-                cmbT2_1D.SelectedIndex = Convert.ToInt16(nv.CT_2_Delay_1);
-                cmbT2_2D.SelectedIndex = Convert.ToInt16(nv.CT_2_InBetween_Delay_1);
-                cmbT2_2T.SelectedIndex = Convert.ToInt16(nv.CT_2_Frequency_2);
-                cmbT2_3D.SelectedIndex = Convert.ToInt16(nv.CT_2_Delay_2);
-                cmbT2_4D.SelectedIndex = Convert.ToInt16(nv.CT_2_InBetween_Delay_2);
-                cmbT2_3T.SelectedIndex = Convert.ToInt16(nv.CT_2_Frequency_3);
-                cmbT2_5D.SelectedIndex = Convert.ToInt16(nv.CT_2_Delay_3);
+                SelectStored(cmbT2_1T, nv.CT_2_Frequency_1);
+                SelectStored(cmbT2_1D, nv.CT_2_Delay_1);
+                SelectStored(cmbT2_2D, nv.CT_2_InBetween_Delay_1);
+                SelectStored(cmbT2_2T, nv.CT_2_Frequency_2);
+                SelectStored(cmbT2_3D, nv.CT_2_Delay_2);
+                SelectStored(cmbT2_4D, nv.CT_2_InBetween_Delay_2);
+                SelectStored(cmbT2_3T, nv.CT_2_Frequency_3);
+                SelectStored(cmbT2_5D, nv.CT_2_Delay_3);
 
-                cmbT3_1T.SelectedIndex = Convert.ToInt16(nv.CT_3_Frequency_1);
-                cmbT3_1D.SelectedIndex = Convert.ToInt16(nv.CT_3_Delay_1);
-                cmbT3_2D.SelectedIndex = Convert.ToInt16(nv.CT_3_InBetween_Delay_1);
-                cmbT3_2T.SelectedIndex = Convert.ToInt16(nv.CT_3_Frequency_2);
-                cmbT3_3D.SelectedIndex = Convert.ToInt16(nv.CT_3_Delay_2);
-                cmbT3_4D.SelectedIndex = Convert.ToInt16(nv.CT_3_InBetween_Delay_2);
-                cmbT3_3T.SelectedIndex = Convert.ToInt16(nv.CT_3_Frequency_3);
-                cmbT3_5D.SelectedIndex = Convert.ToInt16(nv.CT_3_Delay_3);
+                SelectStored(cmbT3_1T, nv.CT_3_Frequency_1);
+                SelectStored(cmbT3_1D, nv.CT_3_Delay_1);
+                SelectStored(cmbT3_2D, nv.CT_3_InBetween_Delay_1);
+                SelectStored(cmbT3_2T, nv.CT_3_Frequency_2);
+                SelectStored(cmbT3_3D, nv.CT_3_Delay_2);
+                SelectStored(cmbT3_4D, nv.CT_3_InBetween_Delay_2);
+                SelectStored(cmbT3_3T, nv.CT_3_Frequency_3);
+                SelectStored(cmbT3_5D, nv.CT_3_Delay_3);
 
-                cmbT4_1T.SelectedIndex = Convert.ToInt16(nv.CT_4_Frequency_1);
-                cmbT4_1D.SelectedIndex = Convert.ToInt16(nv.CT_4_Delay_1);
-                cmbT4_2D.SelectedIndex = Convert.ToInt16(nv.CT_4_InBetween_Delay_1);
-                cmbT4_2T.SelectedIndex = Convert.ToInt16(nv.CT_4_Frequency_2);
-                cmbT4_3D.SelectedIndex = Convert.ToInt16(nv.CT_4_Delay_2);
-                cmbT4_4D.SelectedIndex = Convert.ToInt16(nv.CT_4_InBetween_Delay_2);
-                cmbT4_3T.SelectedIndex = Convert.ToInt16(nv.CT_4_Frequency_3);
-                cmbT4_5D.SelectedIndex = Convert.ToInt16(nv.CT_4_Delay_3);
+                SelectStored(cmbT4_1T, nv.CT_4_Frequency_1);
+                SelectStored(cmbT4_1D, nv.CT_4_Delay_1);
+                SelectStored(cmbT4_2D, nv.CT_4_InBetween_Delay_1);
+                SelectStored(cmbT4_2T, nv.CT_4_Frequency_2);
+                SelectStored(cmbT4_3D, nv.CT_4_Delay_2);
+                SelectStored(cmbT4_4D, nv.CT_4_InBetween_Delay_2);
+                SelectStored(cmbT4_3T, nv.CT_4_Frequency_3);
+                SelectStored(cmbT4_5D, nv.CT_4_Delay_3);
 
-                cmbT5_1T.SelectedIndex = Convert.ToInt16(nv.CT_5_Frequency_1);
-                cmbT5_1D.SelectedIndex = Convert.ToInt16(nv.CT_5_Delay_1);
-                cmbT5_2D.SelectedIndex = Convert.ToInt16(nv.CT_5_InBetween_Delay_1);
-                cmbT5_2T.SelectedIndex = Convert.ToInt16(nv.CT_5_Frequency_2);
-                cmbT5_3D.SelectedIndex = Convert.ToInt16(nv.CT_5_Delay_2);
-                cmbT5_4D.SelectedIndex = Convert.ToInt16(nv.CT_5_InBetween_Delay_2);
-                cmbT5_3T.SelectedIndex = Convert.ToInt16(nv.CT_5_Frequency_3);
-                cmbT5_5D.SelectedIndex = Convert.ToInt16(nv.CT_5_Delay_3);
+                SelectStored(cmbT5_1T, nv.CT_5_Frequency_1);
+                SelectStored(cmbT5_1D, nv.CT_5_Delay_1);
+                SelectStored(cmbT5_2D, nv.CT_5_InBetween_Delay_1);
+                SelectStored(cmbT5_2T, nv.CT_5_Frequency_2);
+                SelectStored(cmbT5_3D, nv.CT_5_Delay_2);
+                SelectStored(cmbT5_4D, nv.CT_5_InBetween_Delay_2);
+                SelectStored(cmbT5_3T, nv.CT_5_Frequency_3);
+                SelectStored(cmbT5_5D, nv.CT_5_Delay_3);
 
-                cmbT6_1T.SelectedIndex = Convert.ToInt16(nv.CT_6_Frequency_1);
-                cmbT6_1D.SelectedIndex = Convert.ToInt16(nv.CT_6_Delay_1);
-                cmbT6_2D.SelectedIndex = Convert.ToInt16(nv.CT_6_InBetween_Delay_1);
-                cmbT6_2T.SelectedIndex = Convert.ToInt16(nv.CT_6_Frequency_2);
-                cmbT6_3D.SelectedIndex = Convert.ToInt16(nv.CT_6_Delay_2);
-                cmbT6_4D.SelectedIndex = Convert.ToInt16(nv.CT_6_InBetween_Delay_2);
-                cmbT6_3T.SelectedIndex = Convert.ToInt16(nv.CT_6_Frequency_3);
-                cmbT6_5D.SelectedIndex = Convert.ToInt16(nv.CT_6_Delay_3);
+                SelectStored(cmbT6_1T, nv.CT_6_Frequency_1);
+                SelectStored(cmbT6_1D, nv.CT_6_Delay_1);
+                SelectStored(cmbT6_2D, nv.CT_6_InBetween_Delay_1);
+                SelectStored(cmbT6_2T, nv.CT_6_Frequency_2);
+                SelectStored(cmbT6_3D, nv.CT_6_Delay_2);
+                SelectStored(cmbT6_4D, nv.CT_6_InBetween_Delay_2);
+                SelectStored(cmbT6_3T, nv.CT_6_Frequency_3);
+                SelectStored(cmbT6_5D, nv.CT_6_Delay_3);
 
-                cmbT7_1T.SelectedIndex = Convert.ToInt16(nv.CT_7_Frequency_1);
-                cmbT7_1D.SelectedIndex = Convert.ToInt16(nv.CT_7_Delay_1);
-                cmbT7_2D.SelectedIndex = Convert.ToInt16(nv.CT_7_InBetween_Delay_1);
-                cmbT7_2T.SelectedIndex = Convert.ToInt16(nv.CT_7_Frequency_2);
-                cmbT7_3D.SelectedIndex = Convert.ToInt16(nv.CT_7_Delay_2);
-                cmbT7_4D.SelectedIndex = Convert.ToInt16(nv.CT_7_InBetween_Delay_2);
-                cmbT7_3T.SelectedIndex = Convert.ToInt16(nv.CT_7_Frequency_3);
-                cmbT7_5D.SelectedIndex = Convert.ToInt16(nv.CT_7_Delay_3);
+                SelectStored(cmbT7_1T, nv.CT_7_Frequency_1);
+                SelectStored(cmbT7_1D, nv.CT_7_Delay_1);
+                SelectStored(cmbT7_2D, nv.CT_7_InBetween_Delay_1);
+                SelectStored(cmbT7_2T, nv.CT_7_Frequency_2);
+                SelectStored(cmbT7_3D, nv.CT_7_Delay_2);
+                SelectStored(cmbT7_4D, nv.CT_7_InBetween_Delay_2);
+                SelectStored(cmbT7_3T, nv.CT_7_Frequency_3);
+                SelectStored(cmbT7_5D, nv.CT_7_Delay_3);
 
-                cmbT8_1T.SelectedIndex = Convert.ToInt16(nv.CT_8_Frequency_1);
-                cmbT8_1D.SelectedIndex = Convert.ToInt16(nv.CT_8_Delay_1);
-                cmbT8_2D.SelectedIndex = Convert.ToInt16(nv.CT_8_InBetween_Delay_1);
-                cmbT8_2T.SelectedIndex = Convert.ToInt16(nv.CT_8_Frequency_2);
-                cmbT8_3D.SelectedIndex = Convert.ToInt16(nv.CT_8_Delay_2);
-                cmbT8_4D.SelectedIndex = Convert.ToInt16(nv.CT_8_InBetween_Delay_2);
-                cmbT8_3T.SelectedIndex = Convert.ToInt16(nv.CT_8_Frequency_3);
-                cmbT8_5D.SelectedIndex = Convert.ToInt16(nv.CT_8_Delay_3);
+                SelectStored(cmbT8_1T, nv.CT_8_Frequency_1);
+                SelectStored(cmbT8_1D, nv.CT_8_Delay_1);
+                SelectStored(cmbT8_2D, nv.CT_8_InBetween_Delay_1);
+                SelectStored(cmbT8_2T, nv.CT_8_Frequency_2);
+                SelectStored(cmbT8_3D, nv.CT_8_Delay_2);
+                SelectStored(cmbT8_4D, nv.CT_8_InBetween_Delay_2);
+                SelectStored(cmbT8_3T, nv.CT_8_Frequency_3);
+                SelectStored(cmbT8_5D, nv.CT_8_Delay_3);
 
                 Application.DoEvents();
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Selects the stored list position in one box. A value that fails leaves that box alone,
+        /// so it does not stop SetCombos before the other boxes.
+        /// </summary>
+        private static void SelectStored(ComboBox box, string stored)
+        {
+            try
+            {
+                box.SelectedIndex = Convert.ToInt16(stored);
             }
             catch
             {
@@ -332,6 +347,7 @@ namespace WELRAVIO
             Pen myPen = new Pen(Color.Firebrick, 4);
 
             e.Graphics.DrawLine(myPen, new Point(65, 380), new Point(470, 380));
+            myPen.Dispose();
 
         }
     }

@@ -16,7 +16,7 @@ namespace WELRAVIO
 			Application.EnableVisualStyles();
 			Application.SetCompatibleTextRenderingDefault(false);
 			MainForm = new Form1();
-			Application.Run(new Form1());
+			Application.Run(MainForm);
 		}
 	}
 }

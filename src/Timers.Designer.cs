@@ -201,6 +201,7 @@ namespace WELRAVIO
 		{
 			System.Drawing.Pen p = new System.Drawing.Pen(System.Drawing.Color.Firebrick, 4);
 			e.Graphics.DrawLine(p, 65, 390, 460, 390);
+			p.Dispose();
 		}
 
 		/// <summary>

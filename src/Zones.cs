@@ -728,6 +728,7 @@ namespace WELRAVIO
 		{
 			System.Drawing.Pen myPen = new System.Drawing.Pen(System.Drawing.Color.Firebrick, 4);
             e.Graphics.DrawLine(myPen, 65, 390, 570, 390);
+			myPen.Dispose();
 		}
 	}
 }

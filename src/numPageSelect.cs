@@ -53,7 +53,7 @@ namespace WELRAVIO
 			','
 		});
 
-		private string[] Group_3 = "288.5,296.5,304.7,313.0,953.7,979.9,832.5,1034.7,1063.2,1092.4".Split(new char[]
+		private string[] Group_3 = "288.5,296.5,304.7,313.0,953.7,979.9,1006.9,1034.7,1063.2,1092.4".Split(new char[]
 		{
 			','
 		});
@@ -190,6 +190,9 @@ namespace WELRAVIO
 			e.Graphics.DrawLine(p3, 255f, 140f, 290f, 140f);
 			e.Graphics.DrawLine(p2, 255f, 203f, 290f, 203f);
 			e.Graphics.DrawLine(p3, 65f, 380f, 460f, 380f);
+			p.Dispose();
+			p2.Dispose();
+			p3.Dispose();
 		}
 
 		private void Paging_MouseMove(object sender, MouseEventArgs e)
@@ -208,6 +211,7 @@ namespace WELRAVIO
 		{
 			Pen p = new Pen(Color.Wheat, 1f);
 			e.Graphics.DrawLine(p, 0f, 70f, 200f, 70f);
+			p.Dispose();
 		}
 
 		private void numSelect_ValueChanged(object sender, EventArgs e)

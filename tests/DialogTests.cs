@@ -24,6 +24,22 @@ namespace WELRAVIO.Tests
                 Assert.Equal(new[] { "numPageSelect" }, Ui.Closing(Ui.Get<Button>(main, "btnPaging").PerformClick));
             });
         }
+
+        [Fact]
+        public void MainFormIsTheWindowThatRuns()
+        {
+            Ui.Run(() =>
+            {
+                bool shown = false;
+                using (Timer timer = new Timer { Interval = 50 })
+                {
+                    timer.Tick += (sender, e) => { timer.Stop(); shown = Program.MainForm.Visible; Application.ExitThread(); };
+                    timer.Start();
+                    typeof(Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+                }
+                Assert.True(shown);
+            });
+        }
     }
 
     public class ZonesTests
@@ -100,6 +116,21 @@ namespace WELRAVIO.Tests
                 foreach (PropertyInfo tone in Tones)
                     Assert.Equal(changed.ContainsKey(tone.Name) ? changed[tone.Name] : "0", Ui.Stored(tone.Name));
                 Assert.False(dialog.Visible);
+            });
+        }
+
+        [Fact]
+        public void AStoredValueOutsideItsListLeavesTheOtherBoxesAsStored()
+        {
+            Ui.Run(() =>
+            {
+                foreach (PropertyInfo tone in Tones) Ui.Store(tone.Name, "2");
+                Ui.Store("CT_1_Delay_1", "9");
+                CTones dialog = new CTones();
+                dialog.Show();
+                Ui.Get<Button>(dialog, "btnOK").PerformClick();
+                foreach (PropertyInfo tone in Tones)
+                    Assert.Equal(tone.Name == "CT_1_Delay_1" ? "-1" : "2", Ui.Stored(tone.Name));
             });
         }
 
