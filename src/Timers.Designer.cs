@@ -97,7 +97,7 @@ namespace WELRAVIO
 				n.TimerTimedMessage_4		= txtTimerTimedMessage_4.Text;
 				n.TimerTxMessageDrop_1		= txtTransmitterDropMessage_1.Text;
 				n.TimerTxMessageDrop_2		= txtTransmitterDropMessage_2.Text;
-				n.TimerProgrammingLengrh	= txtTimerProgrammingLength.Text;
+				n.TimerProgrammingLength	= txtTimerProgrammingLength.Text;
 				n.TimerDTMFSleep			= txtTimerDTMFSleep.Text;
 
 				//
@@ -162,7 +162,7 @@ namespace WELRAVIO
 				txtTimerTimedMessage_4.Text= n.TimerTimedMessage_4;
 				txtTransmitterDropMessage_1.Text= n.TimerTxMessageDrop_1;
 				txtTransmitterDropMessage_2.Text = n.TimerTxMessageDrop_2;
-				txtTimerProgrammingLength.Text = n.TimerProgrammingLengrh;
+				txtTimerProgrammingLength.Text = n.TimerProgrammingLength;
 				txtTimerDTMFSleep.Text = n.TimerDTMFSleep;
 			}
 

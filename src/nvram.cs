@@ -63,11 +63,7 @@ namespace WELRAVIO
 		static string _TimerTimedMessage_4_L;
 		static string _TimerTxMessageDrop_1_L;
 		static string _TimerTxMessageDrop_2_L;
-		/// <summary>
-		/// The field name is used as it stands. The public property keeps the same spelling, so
-		/// renaming one without the other breaks the pairing.
-		/// </summary>
-		static string _TimerProgrammingLengrh_L;
+		static string _TimerProgrammingLength_L;
 		static string _TimerDTMFSleep_L;
 		static string _Timer_CorToBeep_L;
 		static string _Timer_BeepToPTTDrop_L;
@@ -569,13 +565,11 @@ namespace WELRAVIO
             get { return _TimerTxMessageDrop_2_L; }
             set { _TimerTxMessageDrop_2_L = value; }
         }
-        //TimerProgrammingLengrh
-        public string TimerProgrammingLengrh
+        //TimerProgrammingLength
+        public string TimerProgrammingLength
         {
-            // The property name matches its field's spelling and has to stay that way for callers
-            // that use it.
-            get { return _TimerProgrammingLengrh_L; }
-            set { _TimerProgrammingLengrh_L = value; }
+            get { return _TimerProgrammingLength_L; }
+            set { _TimerProgrammingLength_L = value; }
         }
         //TimerDTMFSleep
         public string TimerDTMFSleep

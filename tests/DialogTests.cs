@@ -166,7 +166,7 @@ namespace WELRAVIO.Tests
             new[] { "txtTimerTimedMessage_4", "TimerTimedMessage_4" },
             new[] { "txtTransmitterDropMessage_1", "TimerTxMessageDrop_1" },
             new[] { "txtTransmitterDropMessage_2", "TimerTxMessageDrop_2" },
-            new[] { "txtTimerProgrammingLength", "TimerProgrammingLengrh" },
+            new[] { "txtTimerProgrammingLength", "TimerProgrammingLength" },
             new[] { "txtTimerDTMFSleep", "TimerDTMFSleep" },
         };
 
