@@ -43,13 +43,13 @@ namespace WELRAVIO
 		private System.Windows.Forms.Label label25;
 		private System.Windows.Forms.PictureBox pictureBox1;
 		private System.Windows.Forms.Label label1;
-		private System.Windows.Forms.TextBox txtTimerPort_2_AutoDisconnect;
+		private System.Windows.Forms.TextBox txtTimerPort_2_Inactivity;
 		private System.Windows.Forms.TextBox txtTimerPort_3_TimeOut;
 		private System.Windows.Forms.Label label21;
 		private System.Windows.Forms.TextBox txtTimerPort_2_TimeOut;
 		private System.Windows.Forms.Label label15;
 		private System.Windows.Forms.Label label24;
-		private System.Windows.Forms.TextBox txtTimerPort_3_AutoDisconnect;
+		private System.Windows.Forms.TextBox txtTimerPort_3_Inactivity;
 		private System.Windows.Forms.TextBox txtTimerProgrammingLength;
 		private System.Windows.Forms.Label label2;
 		private System.Windows.Forms.TextBox txtTimerDTMFSleep;
@@ -89,8 +89,8 @@ namespace WELRAVIO
 				n.TimerPort_2_TimeOut		= txtTimerPort_2_TimeOut.Text;
 				n.TimerPort_3_TimeOut		= txtTimerPort_3_TimeOut.Text;
 				n.TimerSystem_ID			= txtSystem_ID.Text;
-				n.TimerPort_2_Inactivity	= txtTimerPort_2_AutoDisconnect.Text;
-				n.TimerPort_3_Inactivity	= txtTimerPort_3_AutoDisconnect.Text;
+				n.TimerPort_2_Inactivity	= txtTimerPort_2_Inactivity.Text;
+				n.TimerPort_3_Inactivity	= txtTimerPort_3_Inactivity.Text;
 				n.TimerTimedMessage_1		= txtTimerTimedMessage_1.Text;
 				n.TimerTimedMessage_2		= txtTimerTimedMessage_2.Text;
 				n.TimerTimedMessage_3		= txtTimerTimedMessage_3.Text;
@@ -154,8 +154,8 @@ namespace WELRAVIO
 				txtTimerPort_2_TimeOut.Text = n.TimerPort_2_TimeOut;
 				txtTimerPort_3_TimeOut.Text = n.TimerPort_3_TimeOut;
 				txtSystem_ID.Text = n.TimerSystem_ID;
-				txtTimerPort_2_AutoDisconnect.Text = n.TimerPort_2_Inactivity;
-				txtTimerPort_3_AutoDisconnect.Text = n.TimerPort_3_Inactivity;
+				txtTimerPort_2_Inactivity.Text = n.TimerPort_2_Inactivity;
+				txtTimerPort_3_Inactivity.Text = n.TimerPort_3_Inactivity;
 				txtTimerTimedMessage_1.Text= n.TimerTimedMessage_1;
 				txtTimerTimedMessage_2.Text= n.TimerTimedMessage_2;
 				txtTimerTimedMessage_3.Text= n.TimerTimedMessage_3;
@@ -233,9 +233,9 @@ namespace WELRAVIO
             this.txtTimerProgrammingLength = new System.Windows.Forms.TextBox();
             this.label2 = new System.Windows.Forms.Label();
             this.label24 = new System.Windows.Forms.Label();
-            this.txtTimerPort_3_AutoDisconnect = new System.Windows.Forms.TextBox();
+            this.txtTimerPort_3_Inactivity = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
-            this.txtTimerPort_2_AutoDisconnect = new System.Windows.Forms.TextBox();
+            this.txtTimerPort_2_Inactivity = new System.Windows.Forms.TextBox();
             this.txtTimerPort_3_TimeOut = new System.Windows.Forms.TextBox();
             this.label21 = new System.Windows.Forms.Label();
             this.txtTimerPort_2_TimeOut = new System.Windows.Forms.TextBox();
@@ -312,9 +312,9 @@ namespace WELRAVIO
             this.groupBox1.Controls.Add(this.txtTimerProgrammingLength);
             this.groupBox1.Controls.Add(this.label2);
             this.groupBox1.Controls.Add(this.label24);
-            this.groupBox1.Controls.Add(this.txtTimerPort_3_AutoDisconnect);
+            this.groupBox1.Controls.Add(this.txtTimerPort_3_Inactivity);
             this.groupBox1.Controls.Add(this.label1);
-            this.groupBox1.Controls.Add(this.txtTimerPort_2_AutoDisconnect);
+            this.groupBox1.Controls.Add(this.txtTimerPort_2_Inactivity);
             this.groupBox1.Controls.Add(this.txtTimerPort_3_TimeOut);
             this.groupBox1.Controls.Add(this.label21);
             this.groupBox1.Controls.Add(this.txtTimerPort_2_TimeOut);
@@ -357,13 +357,13 @@ namespace WELRAVIO
             this.label24.Text = "Port #3 Inactivity Timer (60 - 1799 Seconds)";
             this.label24.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // txtTimerPort_3_AutoDisconnect
+            // txtTimerPort_3_Inactivity
             // 
-            this.txtTimerPort_3_AutoDisconnect.Location = new System.Drawing.Point(600, 209);
-            this.txtTimerPort_3_AutoDisconnect.Name = "txtTimerPort_3_AutoDisconnect";
-            this.txtTimerPort_3_AutoDisconnect.Size = new System.Drawing.Size(80, 26);
-            this.txtTimerPort_3_AutoDisconnect.TabIndex = 32;
-            this.txtTimerPort_3_AutoDisconnect.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtTimerPort_3_Inactivity.Location = new System.Drawing.Point(600, 209);
+            this.txtTimerPort_3_Inactivity.Name = "txtTimerPort_3_Inactivity";
+            this.txtTimerPort_3_Inactivity.Size = new System.Drawing.Size(80, 26);
+            this.txtTimerPort_3_Inactivity.TabIndex = 32;
+            this.txtTimerPort_3_Inactivity.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // label1
             // 
@@ -374,13 +374,13 @@ namespace WELRAVIO
             this.label1.Text = "Port #2 Inactivity Timer (60 - 1799 Seconds)";
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // txtTimerPort_2_AutoDisconnect
+            // txtTimerPort_2_Inactivity
             // 
-            this.txtTimerPort_2_AutoDisconnect.Location = new System.Drawing.Point(600, 172);
-            this.txtTimerPort_2_AutoDisconnect.Name = "txtTimerPort_2_AutoDisconnect";
-            this.txtTimerPort_2_AutoDisconnect.Size = new System.Drawing.Size(80, 26);
-            this.txtTimerPort_2_AutoDisconnect.TabIndex = 30;
-            this.txtTimerPort_2_AutoDisconnect.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtTimerPort_2_Inactivity.Location = new System.Drawing.Point(600, 172);
+            this.txtTimerPort_2_Inactivity.Name = "txtTimerPort_2_Inactivity";
+            this.txtTimerPort_2_Inactivity.Size = new System.Drawing.Size(80, 26);
+            this.txtTimerPort_2_Inactivity.TabIndex = 30;
+            this.txtTimerPort_2_Inactivity.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // txtTimerPort_3_TimeOut
             // 

@@ -47,16 +47,8 @@ namespace WELRAVIO
 		static string _TimerPort_2_TimeOut_L;
 		static string _TimerPort_3_TimeOut_L;
 		static string _TimerSystem_ID_L;
-		/// <summary>
-		/// This field is reached through the property TimerPort_2_Inactivity, not through a
-		/// property with a matching name. Search for both names when tracing where it is used.
-		/// </summary>
-		static string _TimerPort_2_AutoDisconnect_L;
-		/// <summary>
-		/// This field is reached through TimerPort_3_Inactivity, in the same way as the port 2
-		/// field above.
-		/// </summary>
-		static string _TimerPort_3_AutoDisconnect_L;
+		static string _TimerPort_2_Inactivity_L;
+		static string _TimerPort_3_Inactivity_L;
 		static string _TimerTimedMessage_1_L;
 		static string _TimerTimedMessage_2_L;
 		static string _TimerTimedMessage_3_L;
@@ -517,17 +509,14 @@ namespace WELRAVIO
         //TimerPort_2_Inactivity
         public string TimerPort_2_Inactivity
         {
-            // The property name says Inactivity, but the backing field is the port 2
-            // AutoDisconnect field. Both names refer to the same stored value.
-            get { return _TimerPort_2_AutoDisconnect_L; }
-            set { _TimerPort_2_AutoDisconnect_L = value; }
+            get { return _TimerPort_2_Inactivity_L; }
+            set { _TimerPort_2_Inactivity_L = value; }
         }
         //TimerPort_3_Inactivity
         public string TimerPort_3_Inactivity
         {
-            // Like port 2, this Inactivity property is backed by the port 3 AutoDisconnect field.
-            get { return _TimerPort_3_AutoDisconnect_L; }
-            set { _TimerPort_3_AutoDisconnect_L = value; }
+            get { return _TimerPort_3_Inactivity_L; }
+            set { _TimerPort_3_Inactivity_L = value; }
         }
         //TimerTimedMessage_1
         public string TimerTimedMessage_1
