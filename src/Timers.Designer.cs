@@ -53,7 +53,7 @@ namespace WELRAVIO
 		private System.Windows.Forms.TextBox txtTimerProgrammingLength;
 		private System.Windows.Forms.Label label2;
 		private System.Windows.Forms.TextBox txtTimerDTMFSleep;
-		private System.Windows.Forms.Label lbVoiceDemoCode;
+		private System.Windows.Forms.Label lbTimerDTMFSleep;
 		private System.Windows.Forms.Label label3;
 		private System.Windows.Forms.Label label4;
 		private System.Windows.Forms.TextBox txtTimerPort_1_CorDrop2Beep;
@@ -247,7 +247,7 @@ namespace WELRAVIO
             this.tabPage5 = new System.Windows.Forms.TabPage();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
             this.txtTimerDTMFSleep = new System.Windows.Forms.TextBox();
-            this.lbVoiceDemoCode = new System.Windows.Forms.Label();
+            this.lbTimerDTMFSleep = new System.Windows.Forms.Label();
             this.label23 = new System.Windows.Forms.Label();
             this.label7 = new System.Windows.Forms.Label();
             this.label11 = new System.Windows.Forms.Label();
@@ -467,7 +467,7 @@ namespace WELRAVIO
             // groupBox5
             // 
             this.groupBox5.Controls.Add(this.txtTimerDTMFSleep);
-            this.groupBox5.Controls.Add(this.lbVoiceDemoCode);
+            this.groupBox5.Controls.Add(this.lbTimerDTMFSleep);
             this.groupBox5.Controls.Add(this.label23);
             this.groupBox5.Controls.Add(this.label7);
             this.groupBox5.Controls.Add(this.label11);
@@ -496,14 +496,14 @@ namespace WELRAVIO
             this.txtTimerDTMFSleep.TabIndex = 19;
             this.txtTimerDTMFSleep.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
-            // lbVoiceDemoCode
+            // lbTimerDTMFSleep
             // 
-            this.lbVoiceDemoCode.Location = new System.Drawing.Point(76, 247);
-            this.lbVoiceDemoCode.Name = "lbVoiceDemoCode";
-            this.lbVoiceDemoCode.Size = new System.Drawing.Size(519, 23);
-            this.lbVoiceDemoCode.TabIndex = 20;
-            this.lbVoiceDemoCode.Text = "Program DTMF Access Sleep Timer (60 - 1799 Seconds)";
-            this.lbVoiceDemoCode.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lbTimerDTMFSleep.Location = new System.Drawing.Point(76, 247);
+            this.lbTimerDTMFSleep.Name = "lbTimerDTMFSleep";
+            this.lbTimerDTMFSleep.Size = new System.Drawing.Size(519, 23);
+            this.lbTimerDTMFSleep.TabIndex = 20;
+            this.lbTimerDTMFSleep.Text = "Program DTMF Access Sleep Timer (60 - 1799 Seconds)";
+            this.lbTimerDTMFSleep.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // label23
             // 
