@@ -70,7 +70,7 @@ namespace WELRAVIO
 			//
 			InitializeComponent();
 			getLongTimers();
-			getShort_Timers();
+			getShortTimers();
 		}
 
 		private void btnOK_Click(object sender, System.EventArgs e)
@@ -173,7 +173,7 @@ namespace WELRAVIO
 			}
 		}
 
-		private void getShort_Timers()
+		private void getShortTimers()
 		{
 			nvram n = new nvram();
 			try
