@@ -43,35 +43,17 @@ namespace WELRAVIO
 		/// <summary>
 		/// Each group holds ten tones, so stored tone numbers run from 1 to 10.
 		/// </summary>
-		private string[] Group_1 = "349.0,368.5,389.0,410.8,433.7,457.9,483.5,510.5,539.0,330.5".Split(new char[]
-		{
-			','
-		});
+		private string[] Group_1 = "349.0,368.5,389.0,410.8,433.7,457.9,483.5,510.5,539.0,330.5".Split(',');
 
-		private string[] Group_2 = "600.9,634.5,669.9,707.3,746.8,788.5,832.5,879.0,928.1,569.1".Split(new char[]
-		{
-			','
-		});
+		private string[] Group_2 = "600.9,634.5,669.9,707.3,746.8,788.5,832.5,879.0,928.1,569.1".Split(',');
 
-		private string[] Group_3 = "288.5,296.5,304.7,313.0,953.7,979.9,1006.9,1034.7,1063.2,1092.4".Split(new char[]
-		{
-			','
-		});
+		private string[] Group_3 = "288.5,296.5,304.7,313.0,953.7,979.9,1006.9,1034.7,1063.2,1092.4".Split(',');
 
-		private string[] Group_4 = "339.6,358.6,378.6,399.8,422.1,445.7,470.5,496.8,524.6,321.7".Split(new char[]
-		{
-			','
-		});
+		private string[] Group_4 = "339.6,358.6,378.6,399.8,422.1,445.7,470.5,496.8,524.6,321.7".Split(',');
 
-		private string[] Group_5 = "584.8,617.4,651.9,688.3,726.8,767.4,810.2,855.5,903.2,553.9".Split(new char[]
-		{
-			','
-		});
+		private string[] Group_5 = "584.8,617.4,651.9,688.3,726.8,767.4,810.2,855.5,903.2,553.9".Split(',');
 
-		private string[] Group_6 = "1153.4,1185.2,1217.8,1251.4,1285.8,1321.2,1357.6,1395.0,1433.4,1122.5".Split(new char[]
-		{
-			','
-		});
+		private string[] Group_6 = "1153.4,1185.2,1217.8,1251.4,1285.8,1321.2,1357.6,1395.0,1433.4,1122.5".Split(',');
 
 		private IContainer components = null;
 
@@ -121,8 +103,7 @@ namespace WELRAVIO
 		private void num1_1_ValueChanged(object sender, EventArgs e)
 		{
 			this.cbm_tone1.Items.Clear();
-			string text = this.num1_1.Value.ToString();
-			switch (text)
+			switch (this.num1_1.Value.ToString())
 			{
 			case "1":
 				this.cbm_tone1.Items.AddRange(this.Group_1);
@@ -149,8 +130,7 @@ namespace WELRAVIO
 		private void num1_2_ValueChanged(object sender, EventArgs e)
 		{
 			this.cbm_tone2.Items.Clear();
-			string text = this.num1_2.Value.ToString();
-			switch (text)
+			switch (this.num1_2.Value.ToString())
 			{
 			case "1":
 				this.cbm_tone2.Items.AddRange(this.Group_1);
@@ -198,13 +178,7 @@ namespace WELRAVIO
 		private void Paging_MouseMove(object sender, MouseEventArgs e)
 		{
 			// label1 is hidden in the constructor, so this text shows only if it is made visible.
-			this.label1.Text = string.Concat(new object[]
-			{
-				" X- ",
-				e.X,
-				" Y- ",
-				e.Y
-			});
+			this.label1.Text = " X- " + e.X + " Y- " + e.Y;
 		}
 
 		private void groupBox2_Paint(object sender, PaintEventArgs e)
@@ -228,133 +202,72 @@ namespace WELRAVIO
 		/// </summary>
 		private void DisplayUpdate(string val)
 		{
-			nvram nvram = new nvram();
+			nvram nv = new nvram();
 			try
 			{
 				string[] array = null;
 				Debug.Write("Selection is " + val + " , ");
-				string text = val;
-				switch (text)
+				switch (val)
 				{
 				case "1":
-					array = nvram.PagingTone1.Split(new char[]
-					{
-						','
-					});
+					array = nv.PagingTone1.Split(',');
 					break;
 				case "2":
-					array = nvram.PagingTone2.Split(new char[]
-					{
-						','
-					});
+					array = nv.PagingTone2.Split(',');
 					break;
 				case "3":
-					array = nvram.PagingTone3.Split(new char[]
-					{
-						','
-					});
+					array = nv.PagingTone3.Split(',');
 					break;
 				case "4":
-					array = nvram.PagingTone4.Split(new char[]
-					{
-						','
-					});
+					array = nv.PagingTone4.Split(',');
 					break;
 				case "5":
-					array = nvram.PagingTone5.Split(new char[]
-					{
-						','
-					});
+					array = nv.PagingTone5.Split(',');
 					break;
 				case "6":
-					array = nvram.PagingTone6.Split(new char[]
-					{
-						','
-					});
+					array = nv.PagingTone6.Split(',');
 					break;
 				case "7":
-					array = nvram.PagingTone7.Split(new char[]
-					{
-						','
-					});
+					array = nv.PagingTone7.Split(',');
 					break;
 				case "8":
-					array = nvram.PagingTone8.Split(new char[]
-					{
-						','
-					});
+					array = nv.PagingTone8.Split(',');
 					break;
 				case "9":
-					array = nvram.PagingTone9.Split(new char[]
-					{
-						','
-					});
+					array = nv.PagingTone9.Split(',');
 					break;
 				case "10":
-					array = nvram.PagingTone10.Split(new char[]
-					{
-						','
-					});
+					array = nv.PagingTone10.Split(',');
 					break;
 				case "11":
-					array = nvram.PagingTone11.Split(new char[]
-					{
-						','
-					});
+					array = nv.PagingTone11.Split(',');
 					break;
 				case "12":
-					array = nvram.PagingTone12.Split(new char[]
-					{
-						','
-					});
+					array = nv.PagingTone12.Split(',');
 					break;
 				case "13":
-					array = nvram.PagingTone13.Split(new char[]
-					{
-						','
-					});
+					array = nv.PagingTone13.Split(',');
 					break;
 				case "14":
-					array = nvram.PagingTone14.Split(new char[]
-					{
-						','
-					});
+					array = nv.PagingTone14.Split(',');
 					break;
 				case "15":
-					array = nvram.PagingTone15.Split(new char[]
-					{
-						','
-					});
+					array = nv.PagingTone15.Split(',');
 					break;
 				case "16":
-					array = nvram.PagingTone16.Split(new char[]
-					{
-						','
-					});
+					array = nv.PagingTone16.Split(',');
 					break;
 				case "17":
-					array = nvram.PagingTone17.Split(new char[]
-					{
-						','
-					});
+					array = nv.PagingTone17.Split(',');
 					break;
 				case "18":
-					array = nvram.PagingTone18.Split(new char[]
-					{
-						','
-					});
+					array = nv.PagingTone18.Split(',');
 					break;
 				case "19":
-					array = nvram.PagingTone19.Split(new char[]
-					{
-						','
-					});
+					array = nv.PagingTone19.Split(',');
 					break;
 				case "20":
-					array = nvram.PagingTone20.Split(new char[]
-					{
-						','
-					});
+					array = nv.PagingTone20.Split(',');
 					break;
 				}
 				// Setting a group fires its ValueChanged, which reloads that list and resets it to
@@ -373,7 +286,7 @@ namespace WELRAVIO
 
 		private void btnSave_Click(object sender, EventArgs e)
 		{
-			nvram nvram = new nvram();
+			nvram nv = new nvram();
 			try
 			{
 				int num = (int)this.numSelect.Value;
@@ -385,64 +298,64 @@ namespace WELRAVIO
 				switch (num)
 				{
 				case 1:
-					nvram.PagingTone1 = text;
+					nv.PagingTone1 = text;
 					break;
 				case 2:
-					nvram.PagingTone2 = text;
+					nv.PagingTone2 = text;
 					break;
 				case 3:
-					nvram.PagingTone3 = text;
+					nv.PagingTone3 = text;
 					break;
 				case 4:
-					nvram.PagingTone4 = text;
+					nv.PagingTone4 = text;
 					break;
 				case 5:
-					nvram.PagingTone5 = text;
+					nv.PagingTone5 = text;
 					break;
 				case 6:
-					nvram.PagingTone6 = text;
+					nv.PagingTone6 = text;
 					break;
 				case 7:
-					nvram.PagingTone7 = text;
+					nv.PagingTone7 = text;
 					break;
 				case 8:
-					nvram.PagingTone8 = text;
+					nv.PagingTone8 = text;
 					break;
 				case 9:
-					nvram.PagingTone9 = text;
+					nv.PagingTone9 = text;
 					break;
 				case 10:
-					nvram.PagingTone10 = text;
+					nv.PagingTone10 = text;
 					break;
 				case 11:
-					nvram.PagingTone11 = text;
+					nv.PagingTone11 = text;
 					break;
 				case 12:
-					nvram.PagingTone12 = text;
+					nv.PagingTone12 = text;
 					break;
 				case 13:
-					nvram.PagingTone13 = text;
+					nv.PagingTone13 = text;
 					break;
 				case 14:
-					nvram.PagingTone14 = text;
+					nv.PagingTone14 = text;
 					break;
 				case 15:
-					nvram.PagingTone15 = text;
+					nv.PagingTone15 = text;
 					break;
 				case 16:
-					nvram.PagingTone16 = text;
+					nv.PagingTone16 = text;
 					break;
 				case 17:
-					nvram.PagingTone17 = text;
+					nv.PagingTone17 = text;
 					break;
 				case 18:
-					nvram.PagingTone18 = text;
+					nv.PagingTone18 = text;
 					break;
 				case 19:
-					nvram.PagingTone19 = text;
+					nv.PagingTone19 = text;
 					break;
 				case 20:
-					nvram.PagingTone20 = text;
+					nv.PagingTone20 = text;
 					break;
 				}
 			}
