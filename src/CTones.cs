@@ -235,9 +235,9 @@ namespace WELRAVIO
                 nv.CT_8_Frequency_3 = this.cmbT8_3T.SelectedIndex.ToString();
                 nv.CT_8_Delay_3 = this.cmbT8_5D.SelectedIndex.ToString();
             }
-            catch (Exception eim)
+            catch (Exception ex)
             {
-                MessageBox.Show(eim.Message, "CAT-800 Editor", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                MessageBox.Show(ex.Message, "CAT-800 Editor", MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
         }
         public void LoadComboFreq()
@@ -249,34 +249,34 @@ namespace WELRAVIO
                 // There are 33 entries, indices 0 to 32. The index is what gets stored, so
                 // reordering, inserting or removing entries changes what every saved value means.
                 // Entry 0 is "0".
-                object[] cmbS = { "0", "207", "220", "233", "246", "261", "277", "293", "311","330", "349", "370", "392", "415", "440", "466", "493", "523", "554", "587", "622", "660", "698",
+                object[] frequencies = { "0", "207", "220", "233", "246", "261", "277", "293", "311","330", "349", "370", "392", "415", "440", "466", "493", "523", "554", "587", "622", "660", "698",
                                    "740","784","830", "880","932","987","1046","1108","1174","1244"};
                 // All 24 pitch boxes get the same list, so a given index means the same pitch in
                 // any column.
-                cmbT1_1T.Items.AddRange(cmbS);
-                cmbT1_2T.Items.AddRange(cmbS);
-                cmbT1_3T.Items.AddRange(cmbS);
-                cmbT2_1T.Items.AddRange(cmbS);
-                cmbT2_2T.Items.AddRange(cmbS);
-                cmbT2_3T.Items.AddRange(cmbS);
-                cmbT3_1T.Items.AddRange(cmbS);
-                cmbT3_2T.Items.AddRange(cmbS);
-                cmbT3_3T.Items.AddRange(cmbS);
-                cmbT4_1T.Items.AddRange(cmbS);
-                cmbT4_2T.Items.AddRange(cmbS);
-                cmbT4_3T.Items.AddRange(cmbS);
-                cmbT5_1T.Items.AddRange(cmbS);
-                cmbT5_2T.Items.AddRange(cmbS);
-                cmbT5_3T.Items.AddRange(cmbS);
-                cmbT6_1T.Items.AddRange(cmbS);
-                cmbT6_2T.Items.AddRange(cmbS);
-                cmbT6_3T.Items.AddRange(cmbS);
-                cmbT7_1T.Items.AddRange(cmbS);
-                cmbT7_2T.Items.AddRange(cmbS);
-                cmbT7_3T.Items.AddRange(cmbS);
-                cmbT8_1T.Items.AddRange(cmbS);
-                cmbT8_2T.Items.AddRange(cmbS);
-                cmbT8_3T.Items.AddRange(cmbS);
+                cmbT1_1T.Items.AddRange(frequencies);
+                cmbT1_2T.Items.AddRange(frequencies);
+                cmbT1_3T.Items.AddRange(frequencies);
+                cmbT2_1T.Items.AddRange(frequencies);
+                cmbT2_2T.Items.AddRange(frequencies);
+                cmbT2_3T.Items.AddRange(frequencies);
+                cmbT3_1T.Items.AddRange(frequencies);
+                cmbT3_2T.Items.AddRange(frequencies);
+                cmbT3_3T.Items.AddRange(frequencies);
+                cmbT4_1T.Items.AddRange(frequencies);
+                cmbT4_2T.Items.AddRange(frequencies);
+                cmbT4_3T.Items.AddRange(frequencies);
+                cmbT5_1T.Items.AddRange(frequencies);
+                cmbT5_2T.Items.AddRange(frequencies);
+                cmbT5_3T.Items.AddRange(frequencies);
+                cmbT6_1T.Items.AddRange(frequencies);
+                cmbT6_2T.Items.AddRange(frequencies);
+                cmbT6_3T.Items.AddRange(frequencies);
+                cmbT7_1T.Items.AddRange(frequencies);
+                cmbT7_2T.Items.AddRange(frequencies);
+                cmbT7_3T.Items.AddRange(frequencies);
+                cmbT8_1T.Items.AddRange(frequencies);
+                cmbT8_2T.Items.AddRange(frequencies);
+                cmbT8_3T.Items.AddRange(frequencies);
                 
                 Application.DoEvents();
             }
@@ -290,49 +290,49 @@ namespace WELRAVIO
                 // There are 8 entries, indices 0 to 7, in steps of 50, so index n shows n × 50.
                 // For example, index 3 shows "150". The same rule applies as for the pitches: the
                 // stored index depends on this order.
-                object[] cmbS = { "0", "50", "100", "150", "200", "250", "300", "350" };
+                object[] delays = { "0", "50", "100", "150", "200", "250", "300", "350" };
                 // All 40 delay boxes get the same list, so a given index means the same delay in
                 // any column.
-                cmbT1_1D.Items.AddRange(cmbS);
-                cmbT1_2D.Items.AddRange(cmbS);
-                cmbT1_3D.Items.AddRange(cmbS);
-                cmbT1_4D.Items.AddRange(cmbS);
-                cmbT1_5D.Items.AddRange(cmbS);
-                cmbT2_1D.Items.AddRange(cmbS);
-                cmbT2_2D.Items.AddRange(cmbS);
-                cmbT2_3D.Items.AddRange(cmbS);
-                cmbT2_4D.Items.AddRange(cmbS);
-                cmbT2_5D.Items.AddRange(cmbS);
-                cmbT3_1D.Items.AddRange(cmbS);
-                cmbT3_2D.Items.AddRange(cmbS);
-                cmbT3_3D.Items.AddRange(cmbS);
-                cmbT3_4D.Items.AddRange(cmbS);
-                cmbT3_5D.Items.AddRange(cmbS);
-                cmbT4_1D.Items.AddRange(cmbS);
-                cmbT4_2D.Items.AddRange(cmbS);
-                cmbT4_3D.Items.AddRange(cmbS);
-                cmbT4_4D.Items.AddRange(cmbS);
-                cmbT4_5D.Items.AddRange(cmbS);
-                cmbT5_1D.Items.AddRange(cmbS);
-                cmbT5_2D.Items.AddRange(cmbS);
-                cmbT5_3D.Items.AddRange(cmbS);
-                cmbT5_4D.Items.AddRange(cmbS);
-                cmbT5_5D.Items.AddRange(cmbS);
-                cmbT6_1D.Items.AddRange(cmbS);
-                cmbT6_2D.Items.AddRange(cmbS);
-                cmbT6_3D.Items.AddRange(cmbS);
-                cmbT6_4D.Items.AddRange(cmbS);
-                cmbT6_5D.Items.AddRange(cmbS);
-                cmbT7_1D.Items.AddRange(cmbS);
-                cmbT7_2D.Items.AddRange(cmbS);
-                cmbT7_3D.Items.AddRange(cmbS);
-                cmbT7_4D.Items.AddRange(cmbS);
-                cmbT7_5D.Items.AddRange(cmbS);
-                cmbT8_1D.Items.AddRange(cmbS);
-                cmbT8_2D.Items.AddRange(cmbS);
-                cmbT8_3D.Items.AddRange(cmbS);
-                cmbT8_4D.Items.AddRange(cmbS);
-                cmbT8_5D.Items.AddRange(cmbS);
+                cmbT1_1D.Items.AddRange(delays);
+                cmbT1_2D.Items.AddRange(delays);
+                cmbT1_3D.Items.AddRange(delays);
+                cmbT1_4D.Items.AddRange(delays);
+                cmbT1_5D.Items.AddRange(delays);
+                cmbT2_1D.Items.AddRange(delays);
+                cmbT2_2D.Items.AddRange(delays);
+                cmbT2_3D.Items.AddRange(delays);
+                cmbT2_4D.Items.AddRange(delays);
+                cmbT2_5D.Items.AddRange(delays);
+                cmbT3_1D.Items.AddRange(delays);
+                cmbT3_2D.Items.AddRange(delays);
+                cmbT3_3D.Items.AddRange(delays);
+                cmbT3_4D.Items.AddRange(delays);
+                cmbT3_5D.Items.AddRange(delays);
+                cmbT4_1D.Items.AddRange(delays);
+                cmbT4_2D.Items.AddRange(delays);
+                cmbT4_3D.Items.AddRange(delays);
+                cmbT4_4D.Items.AddRange(delays);
+                cmbT4_5D.Items.AddRange(delays);
+                cmbT5_1D.Items.AddRange(delays);
+                cmbT5_2D.Items.AddRange(delays);
+                cmbT5_3D.Items.AddRange(delays);
+                cmbT5_4D.Items.AddRange(delays);
+                cmbT5_5D.Items.AddRange(delays);
+                cmbT6_1D.Items.AddRange(delays);
+                cmbT6_2D.Items.AddRange(delays);
+                cmbT6_3D.Items.AddRange(delays);
+                cmbT6_4D.Items.AddRange(delays);
+                cmbT6_5D.Items.AddRange(delays);
+                cmbT7_1D.Items.AddRange(delays);
+                cmbT7_2D.Items.AddRange(delays);
+                cmbT7_3D.Items.AddRange(delays);
+                cmbT7_4D.Items.AddRange(delays);
+                cmbT7_5D.Items.AddRange(delays);
+                cmbT8_1D.Items.AddRange(delays);
+                cmbT8_2D.Items.AddRange(delays);
+                cmbT8_3D.Items.AddRange(delays);
+                cmbT8_4D.Items.AddRange(delays);
+                cmbT8_5D.Items.AddRange(delays);
                 
                 Application.DoEvents();
             }
