@@ -160,19 +160,17 @@ namespace WELRAVIO
 		/// </summary>
 		private void Paging_Paint(object sender, PaintEventArgs e)
 		{
-			Pen p = new Pen(Color.Black, 2f);
-			Pen p2 = new Pen(Color.Green, 2f);
-			Pen p3 = new Pen(Color.Red, 2f);
-			e.Graphics.DrawLine(p3, 83f, 71f, 83f, 104f);
-			e.Graphics.DrawLine(p3, 83f, 71f, 290f, 71f);
-			e.Graphics.DrawLine(p2, 83f, 246f, 83f, 280f);
-			e.Graphics.DrawLine(p2, 83f, 280f, 290f, 280f);
-			e.Graphics.DrawLine(p3, 255f, 140f, 290f, 140f);
-			e.Graphics.DrawLine(p2, 255f, 203f, 290f, 203f);
-			e.Graphics.DrawLine(p3, 65f, 380f, 460f, 380f);
-			p.Dispose();
-			p2.Dispose();
-			p3.Dispose();
+			Pen greenPen = new Pen(Color.Green, 2f);
+			Pen redPen = new Pen(Color.Red, 2f);
+			e.Graphics.DrawLine(redPen, 83f, 71f, 83f, 104f);
+			e.Graphics.DrawLine(redPen, 83f, 71f, 290f, 71f);
+			e.Graphics.DrawLine(greenPen, 83f, 246f, 83f, 280f);
+			e.Graphics.DrawLine(greenPen, 83f, 280f, 290f, 280f);
+			e.Graphics.DrawLine(redPen, 255f, 140f, 290f, 140f);
+			e.Graphics.DrawLine(greenPen, 255f, 203f, 290f, 203f);
+			e.Graphics.DrawLine(redPen, 65f, 380f, 460f, 380f);
+			greenPen.Dispose();
+			redPen.Dispose();
 		}
 
 		private void Paging_MouseMove(object sender, MouseEventArgs e)
